@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace VelbeTia
+{
+    static class Program
+    {
+
+        [STAThread]
+        static void Main()
+        {
+
+            Application.EnableVisualStyles();
+
+            Application.Run(new MainForm());
+
+        }
+    }
+}
