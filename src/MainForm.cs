@@ -11,9 +11,9 @@ namespace VelbeTia
     {
 
         /// <summary>
-        /// True while the input box still shows the designer's placeholder text. The first click or
-        /// button press only clears that text and resets the flag, so the placeholder is never
-        /// copied or solved.
+        /// True while the input box still shows the designer's placeholder text. The first click,
+        /// button press or Enter only clears that text and resets the flag, so the placeholder is
+        /// never copied or solved. Typing into the box or clearing it also resets the flag.
         /// </summary>
         bool ClearInputText = true;
 
@@ -202,7 +202,21 @@ namespace VelbeTia
         private void textBoxInput_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            // '\r' is the Enter key. This path solves without consulting ClearInputText.
+            // '\r' is the Enter key. Like a button, Enter on the placeholder only clears it; any
+            // other key typed into the box keeps the typed text.
+            if (ClearInputText)
+            {
+
+                ClearInputText = false;
+
+                if (e.KeyChar == '\r')
+                {
+                    textBoxInput.Text = "";
+                    return;
+                }
+
+            }
+
             if (e.KeyChar == '\r')
             {
 
@@ -367,14 +381,12 @@ namespace VelbeTia
 
         }
 
-        /// <summary>
-        /// This skips the placeholder check, so ClearInputText stays true and the next button press
-        /// is still absorbed as a placeholder clear.
-        /// </summary>
         private void buttonClearEquationAndSolution_Click(object sender, EventArgs e)
         {
 
             textBoxInput.Clear();
+
+            ClearInputText = false;
 
             textBoxSolution.Clear();
 
@@ -423,6 +435,8 @@ namespace VelbeTia
         {
 
             textBoxInput.Clear();
+
+            ClearInputText = false;
 
             textBoxSolution.Clear();
 

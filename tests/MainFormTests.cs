@@ -37,6 +37,12 @@ namespace VelbeTia.Tests
             Click(form, "buttonSolve");
         }
 
+        static void Press(TextBox box, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyPressEventArgs(key) });
+        }
+
         [Fact]
         public void SolveClearsThePlaceholderFirstThenSolvesAndAddsToTheHistory()
         {
@@ -53,14 +59,34 @@ namespace VelbeTia.Tests
         }
 
         [Fact]
+        public void ClearingOrTypingOverThePlaceholderLetsTheNextSolveRun()
+        {
+            Action<MainForm>[] EndPlaceholder =
+            {
+                Form => Click(Form, "buttonClearEquationAndSolution"),
+                Form => Click(Form, "buttonClearAll"),
+                Form => Press(Find<TextBox>(Form, "textBoxInput"), '2'),
+            };
+            foreach (Action<MainForm> End in EndPlaceholder)
+            {
+                using (MainForm Form = Open())
+                {
+                    End(Form);
+                    Solve(Form, "2+2");
+                    Assert.Equal("4", Find<TextBox>(Form, "textBoxSolution").Text);
+                }
+            }
+        }
+
+        [Fact]
         public void EnterKeySolves()
         {
             using (MainForm Form = Open())
             {
                 TextBox Input = Find<TextBox>(Form, "textBoxInput");
+                Press(Input, '(');
                 Input.Text = "(1+2)*3";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(Input, new object[] { new KeyPressEventArgs('\r') });
+                Press(Input, '\r');
 
                 Assert.Equal("9", Find<TextBox>(Form, "textBoxSolution").Text);
                 Assert.Equal("(1+2)*3" + NL + "9" + NL + NL, Find<TextBox>(Form, "textBoxOutput").Text);
