@@ -211,8 +211,11 @@ namespace VelbeTia
 
                 if (e.KeyChar == '\r')
                 {
+
                     textBoxInput.Text = "";
+
                     return;
+
                 }
 
             }
