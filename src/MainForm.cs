@@ -162,8 +162,8 @@ namespace VelbeTia
 
             }
 
-            // Execute is called up to three times per solve, once to check, once to show and once
-            // to store. Each call re-evaluates the equation.
+            // Execute is called twice per solve, once to check and once to show the error or the
+            // solution. Each call re-evaluates the equation.
             Equation Eq = new Equation(textBoxInput.Text);
 
             if (Eq.Execute().LastIndexOf('\u0001') > -1)
